@@ -1,0 +1,9 @@
+namespace DAL.WorkFlow
+{
+    public partial class ProjectContract
+    {
+        public int ProjectContractCode { get; set; }
+        public int ProjectCode { get; set; }
+        public byte ContractCode { get; set; }
+    }
+}
