@@ -1,0 +1,9 @@
+namespace DAL.WorkFlow
+{
+    using System;
+    
+    public partial class EmployeeFiltering
+    {
+        public int EmployeeFilteringCode { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DAL.WorkFlow
+{
+    using System;
+    
+    public partial class EmployeeLaborOffice
+    {
+        public int EmployeeLaborOfficeCode { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DAL.WorkFlow
+{
+    using System;
+    
+    public partial class EmployeesExtend
+    {
+        public int EmployeesExtendCode { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DAL.WorkFlow
+{
+    using System;
+    
+    public partial class EmploymentStatu
+    {
+        public int EmploymentStatusCode { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DAL.WorkFlow
+{
+    using System;
+    
+    public partial class Establishment
+    {
+        public int EstablishmentCode { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DAL.WorkFlow
+{
+    using System;
+    
+    public partial class Faculties
+    {
+        public int FacultyCode { get; set; }
+    }
+}

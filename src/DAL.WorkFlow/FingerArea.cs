@@ -1,0 +1,9 @@
+namespace DAL.WorkFlow
+{
+    using System;
+    
+    public partial class FingerArea
+    {
+        public int FingerAreaCode { get; set; }
+    }
+}

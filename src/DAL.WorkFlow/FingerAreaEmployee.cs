@@ -1,0 +1,9 @@
+namespace DAL.WorkFlow
+{
+    using System;
+    
+    public partial class FingerAreaEmployee
+    {
+        public int FingerAreaEmployeeCode { get; set; }
+    }
+}

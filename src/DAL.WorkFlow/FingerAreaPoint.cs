@@ -1,0 +1,9 @@
+namespace DAL.WorkFlow
+{
+    using System;
+    
+    public partial class FingerAreaPoint
+    {
+        public int FingerAreaPointCode { get; set; }
+    }
+}

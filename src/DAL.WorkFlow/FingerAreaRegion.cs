@@ -1,0 +1,9 @@
+namespace DAL.WorkFlow
+{
+    using System;
+    
+    public partial class FingerAreaRegion
+    {
+        public int FingerAreaRegionCode { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DAL.WorkFlow
+{
+    using System;
+    
+    public partial class FingerAreaRegionPoint
+    {
+        public int FingerAreaRegionPointCode { get; set; }
+    }
+}

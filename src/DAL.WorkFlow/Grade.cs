@@ -1,0 +1,9 @@
+namespace DAL.WorkFlow
+{
+    using System;
+    
+    public partial class Grade
+    {
+        public short GradeCode { get; set; }
+    }
+}

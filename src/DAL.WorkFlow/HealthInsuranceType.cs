@@ -1,0 +1,9 @@
+namespace DAL.WorkFlow
+{
+    using System;
+    
+    public partial class HealthInsuranceType
+    {
+        public string HealthInsuranceTypeCode { get; set; }
+    }
+}

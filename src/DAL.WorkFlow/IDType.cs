@@ -1,0 +1,9 @@
+namespace DAL.WorkFlow
+{
+    using System;
+    
+    public partial class IDType
+    {
+        public byte IDTypeCode { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DAL.WorkFlow
+{
+    using System;
+    
+    public partial class Level
+    {
+        public byte LevelCode { get; set; }
+    }
+}

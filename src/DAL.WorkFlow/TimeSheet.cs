@@ -1,0 +1,9 @@
+namespace DAL.WorkFlow
+{
+    using System;
+    
+    public partial class TimeSheet
+    {
+        public int TimeSheetCode { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DAL.WorkFlow
+{
+    using System;
+    
+    public partial class UserModifyAttendance
+    {
+        public int UserModifyAttendanceCode { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DAL.WorkFlow
+{
+    using System;
+    
+    public partial class UserType
+    {
+        public int UserTypeCode { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DAL.WorkFlow
+{
+    using System;
+    
+    public partial class VacationCalculationWay
+    {
+        public int VacationCalculationWayCode { get; set; }
+    }
+}

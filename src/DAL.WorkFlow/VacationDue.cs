@@ -1,0 +1,9 @@
+namespace DAL.WorkFlow
+{
+    using System;
+    
+    public partial class VacationDue
+    {
+        public int VacationDueCode { get; set; }
+    }
+}

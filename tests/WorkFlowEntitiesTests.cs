@@ -1,0 +1,66 @@
+namespace DAL.WorkFlow.Tests
+{
+    using System.Data.Entity;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Metadata.Edm;
+    using System.Data.Entity.Infrastructure;
+    using System.Data.SqlClient;
+    using System.Linq;
+    using Xunit;
+
+    public class WorkFlowEntitiesTests
+    {
+        public const string ConnectionString = "Data Source=localhost;Initial Catalog=WorkFlow;Integrated Security=True;Connect Timeout=1";
+
+        [Fact]
+        public void OpensTheModelOnTheGivenConnectionString()
+        {
+            using (var db = new WorkFlowEntities(ConnectionString))
+            {
+                var connection = Assert.IsType<EntityConnection>(((IObjectContextAdapter)db).ObjectContext.Connection);
+                Assert.IsType<SqlConnection>(connection.StoreConnection);
+                Assert.Equal(new SqlConnectionStringBuilder(ConnectionString).ConnectionString, connection.StoreConnection.ConnectionString);
+                Assert.False(db.Configuration.LazyLoadingEnabled);
+                Assert.False(db.Configuration.AutoDetectChangesEnabled);
+
+                var sql = db.WF_Track.Where(t => t.RequestTypeId == 3).ToString();
+                Assert.Contains("FROM [dbo].[WF_Track]", sql);
+                Assert.Contains("WHERE 3 = [Extent1].[RequestTypeId]", sql);
+            }
+        }
+
+        [Fact]
+        public void OpensTheConnectionStringNamedWorkFlowEntitiesFromTheConfigFile()
+        {
+            using (var db = new WorkFlowEntities())
+            {
+                var connection = Assert.IsType<EntityConnection>(((IObjectContextAdapter)db).ObjectContext.Connection);
+                Assert.IsType<SqlConnection>(connection.StoreConnection);
+                Assert.Equal("WorkFlowFromConfig", connection.StoreConnection.Database);
+                Assert.Contains("FROM [dbo].[WF_RequestType]", db.WF_RequestType.ToString());
+            }
+        }
+
+        [Fact]
+        public void EveryDbSetIsAnEntitySetQueryingItsOwnTable()
+        {
+            using (var db = new WorkFlowEntities(ConnectionString))
+            {
+                var workspace = ((IObjectContextAdapter)db).ObjectContext.MetadataWorkspace;
+                var tables = workspace.GetItems<EntityContainer>(DataSpace.SSpace).Single().EntitySets
+                    .ToDictionary(s => s.ElementType.Name, s => s.Table);
+                var sets = typeof(WorkFlowEntities).GetProperties()
+                    .Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(DbSet<>))
+                    .ToList();
+
+                Assert.Equal(211, sets.Count);
+                foreach (var set in sets)
+                {
+                    var type = set.PropertyType.GetGenericArguments()[0];
+                    var query = ((IQueryable)set.GetValue(db)).ToString();
+                    Assert.Contains($"FROM [dbo].[{tables[type.Name]}] AS", query);
+                }
+            }
+        }
+    }
+}
