@@ -29,6 +29,129 @@ namespace DAL.WorkFlow.Model
             modelBuilder.Entity<WF_TaskForceRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_TaskForceRequest);
             modelBuilder.Entity<WF_TransferRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_TransferRequest);
             modelBuilder.Entity<RequestTypeEmployee>().HasRequired(d => d.WF_RequestType).WithOptional(p => p.RequestTypeEmployee);
+
+            // The vacation, permission, overtime, air ticket, fingerprint, day-off change and compensation requests.
+            modelBuilder.Entity<WF_VacationRequest>().HasRequired(d => d.Employee).WithMany().HasForeignKey(d => d.EmployeeId);
+            modelBuilder.Entity<WF_VacationRequest>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_VacationRequest).HasForeignKey(d => d.AddBy);
+            modelBuilder.Entity<WF_VacationRequest>().HasOptional(d => d.SecurityUser1).WithMany(p => p.WF_VacationRequest1).HasForeignKey(d => d.HRApprovalUserId);
+            modelBuilder.Entity<WF_VacationRequest>().HasRequired(d => d.VacationType).WithMany(p => p.WF_VacationRequest).HasForeignKey(d => d.VacationTypeId);
+            modelBuilder.Entity<WF_VacationRequest>().HasRequired(d => d.DepartmentApprovalStatus).WithMany(p => p.WF_VacationRequest).HasForeignKey(d => d.DepartmentApproval);
+            modelBuilder.Entity<WF_VacationRequest>().HasRequired(d => d.HRApprovalStatus).WithMany(p => p.WF_VacationRequest1).HasForeignKey(d => d.HRApproval);
+            modelBuilder.Entity<WF_VacationRequest>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_VacationRequest).HasForeignKey(d => d.TrackCode);
+            modelBuilder.Entity<WF_VacationRequest>().HasOptional(d => d.DisclaimerDepartmentApprovalStatus).WithMany(p => p.WF_VacationRequest2).HasForeignKey(d => d.DisclaimerDepartmentApproval);
+            modelBuilder.Entity<WF_VacationRequest>().HasOptional(d => d.WF_MissionPlace).WithMany(p => p.WF_VacationRequest).HasForeignKey(d => d.MissionPlaceCode);
+
+            modelBuilder.Entity<WF_VacationRequestSignature>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_VacationRequestSignature).HasForeignKey(d => d.UserId);
+            modelBuilder.Entity<WF_VacationRequestSignature>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_VacationRequestSignature).HasForeignKey(d => d.Approved);
+            modelBuilder.Entity<WF_VacationRequestSignature>().HasRequired(d => d.WF_VacationRequest).WithMany(p => p.WF_VacationRequestSignature).HasForeignKey(d => d.VacationRequestId);
+
+            modelBuilder.Entity<WF_PermissionRequest>().HasRequired(d => d.Employee).WithMany().HasForeignKey(d => d.EmployeeId);
+            modelBuilder.Entity<WF_PermissionRequest>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_PermissionRequest).HasForeignKey(d => d.AddBy);
+            modelBuilder.Entity<WF_PermissionRequest>().HasOptional(d => d.SecurityUser1).WithMany(p => p.WF_PermissionRequest1).HasForeignKey(d => d.HRApprovalUserId);
+            modelBuilder.Entity<WF_PermissionRequest>().HasOptional(d => d.SecurityUser2).WithMany(p => p.WF_PermissionRequest2).HasForeignKey(d => d.LastChangeBy);
+            modelBuilder.Entity<WF_PermissionRequest>().HasRequired(d => d.TimePermissionsKind).WithMany(p => p.WF_PermissionRequest).HasForeignKey(d => d.ComeLateOrOutEarly);
+            modelBuilder.Entity<WF_PermissionRequest>().HasRequired(d => d.TimePermissionsType).WithMany(p => p.WF_PermissionRequest).HasForeignKey(d => d.TimePermissionCode);
+            modelBuilder.Entity<WF_PermissionRequest>().HasRequired(d => d.DepartmentApprovalStatus).WithMany(p => p.WF_PermissionRequest).HasForeignKey(d => d.DepartmentApproval);
+            modelBuilder.Entity<WF_PermissionRequest>().HasRequired(d => d.HRApprovalStatus).WithMany(p => p.WF_PermissionRequest1).HasForeignKey(d => d.HRApproval);
+            modelBuilder.Entity<WF_PermissionRequest>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_PermissionRequest).HasForeignKey(d => d.TrackCode);
+            modelBuilder.Entity<WF_PermissionRequest>().HasOptional(d => d.WF_MissionPlace).WithMany(p => p.WF_PermissionRequest).HasForeignKey(d => d.MissionPlaceCode);
+
+            modelBuilder.Entity<WF_PermissionRequestSignature>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_PermissionRequestSignature).HasForeignKey(d => d.UserId);
+            modelBuilder.Entity<WF_PermissionRequestSignature>().HasRequired(d => d.WF_PermissionRequest).WithMany(p => p.WF_PermissionRequestSignature).HasForeignKey(d => d.PermissionRequestId);
+            modelBuilder.Entity<WF_PermissionRequestSignature>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_PermissionRequestSignature).HasForeignKey(d => d.Approved);
+
+            modelBuilder.Entity<WF_OverTimeRequest>().HasRequired(d => d.Employee).WithMany().HasForeignKey(d => d.EmployeeId);
+            modelBuilder.Entity<WF_OverTimeRequest>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_OverTimeRequest).HasForeignKey(d => d.RecordAddBy);
+            modelBuilder.Entity<WF_OverTimeRequest>().HasOptional(d => d.SecurityUser1).WithMany(p => p.WF_OverTimeRequest1).HasForeignKey(d => d.HRApprovalUserId);
+            modelBuilder.Entity<WF_OverTimeRequest>().HasOptional(d => d.SecurityUser2).WithMany(p => p.WF_OverTimeRequest2).HasForeignKey(d => d.RecordLastChangeBy);
+            modelBuilder.Entity<WF_OverTimeRequest>().HasRequired(d => d.DepartmentApprovalStatus).WithMany(p => p.WF_OverTimeRequest).HasForeignKey(d => d.DepartmentApproval);
+            modelBuilder.Entity<WF_OverTimeRequest>().HasRequired(d => d.HRApprovalStatus).WithMany(p => p.WF_OverTimeRequest1).HasForeignKey(d => d.HRApproval);
+            modelBuilder.Entity<WF_OverTimeRequest>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_OverTimeRequest).HasForeignKey(d => d.TrackCode);
+            modelBuilder.Entity<WF_OverTimeRequest>().HasOptional(d => d.WF_OvertimeType).WithMany(p => p.WF_OverTimeRequest).HasForeignKey(d => d.OvertimeTypeCode);
+            modelBuilder.Entity<WF_OverTimeRequest>().HasOptional(d => d.WF_OvertimeEventType).WithMany(p => p.WF_OverTimeRequest).HasForeignKey(d => d.EventTypeCode);
+
+            modelBuilder.Entity<WF_OverTimeRequestDetails>().HasRequired(d => d.WF_OverTimeRequest).WithMany(p => p.WF_OverTimeRequestDetails).HasForeignKey(d => d.OverTimeRequestId);
+
+            modelBuilder.Entity<WF_OverTimeRequestSignature>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_OverTimeRequestSignature).HasForeignKey(d => d.UserId);
+            modelBuilder.Entity<WF_OverTimeRequestSignature>().HasRequired(d => d.WF_OverTimeRequest).WithMany(p => p.WF_OverTimeRequestSignature).HasForeignKey(d => d.OverTimeRequestId);
+            modelBuilder.Entity<WF_OverTimeRequestSignature>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_OverTimeRequestSignature).HasForeignKey(d => d.Approved);
+
+            modelBuilder.Entity<WF_OverTimeRequestFinalSignature>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_OverTimeRequestFinalSignature).HasForeignKey(d => d.UserId);
+            modelBuilder.Entity<WF_OverTimeRequestFinalSignature>().HasRequired(d => d.WF_OverTimeRequest).WithMany(p => p.WF_OverTimeRequestFinalSignature).HasForeignKey(d => d.OverTimeRequestId);
+            modelBuilder.Entity<WF_OverTimeRequestFinalSignature>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_OverTimeRequestFinalSignature).HasForeignKey(d => d.Approved);
+
+            modelBuilder.Entity<WF_OverTimeSymphonyRequest>().HasOptional(d => d.Employee).WithMany().HasForeignKey(d => d.EmployeeId);
+            modelBuilder.Entity<WF_OverTimeSymphonyRequest>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_OverTimeSymphonyRequest).HasForeignKey(d => d.RecordAddBy);
+            modelBuilder.Entity<WF_OverTimeSymphonyRequest>().HasOptional(d => d.SecurityUser1).WithMany(p => p.WF_OverTimeSymphonyRequest1).HasForeignKey(d => d.HRApprovalUserId);
+            modelBuilder.Entity<WF_OverTimeSymphonyRequest>().HasOptional(d => d.SecurityUser2).WithMany(p => p.WF_OverTimeSymphonyRequest2).HasForeignKey(d => d.RecordLastChangeBy);
+            modelBuilder.Entity<WF_OverTimeSymphonyRequest>().HasOptional(d => d.WF_OvertimeEventType).WithMany(p => p.WF_OverTimeSymphonyRequest).HasForeignKey(d => d.EventTypeCode);
+            modelBuilder.Entity<WF_OverTimeSymphonyRequest>().HasOptional(d => d.WF_OvertimeType).WithMany(p => p.WF_OverTimeSymphonyRequest).HasForeignKey(d => d.OvertimeTypeCode);
+            modelBuilder.Entity<WF_OverTimeSymphonyRequest>().HasRequired(d => d.DepartmentApprovalStatus).WithMany(p => p.WF_OverTimeSymphonyRequest).HasForeignKey(d => d.DepartmentApproval);
+            modelBuilder.Entity<WF_OverTimeSymphonyRequest>().HasRequired(d => d.HRApprovalStatus).WithMany(p => p.WF_OverTimeSymphonyRequest1).HasForeignKey(d => d.HRApproval);
+            modelBuilder.Entity<WF_OverTimeSymphonyRequest>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_OverTimeSymphonyRequest).HasForeignKey(d => d.TrackCode);
+            modelBuilder.Entity<WF_OverTimeSymphonyRequest>().HasOptional(d => d.Position).WithMany(p => p.WF_OverTimeSymphonyRequest).HasForeignKey(d => d.PositionCode);
+            modelBuilder.Entity<WF_OverTimeSymphonyRequest>().HasOptional(d => d.Section).WithMany(p => p.WF_OverTimeSymphonyRequest).HasForeignKey(d => d.SectionCode);
+
+            modelBuilder.Entity<WF_OverTimeSymphonyRequestSignature>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_OverTimeSymphonyRequestSignature).HasForeignKey(d => d.UserId);
+            modelBuilder.Entity<WF_OverTimeSymphonyRequestSignature>().HasRequired(d => d.WF_OverTimeSymphonyRequest).WithMany(p => p.WF_OverTimeSymphonyRequestSignature).HasForeignKey(d => d.OverTimeRequestId);
+            modelBuilder.Entity<WF_OverTimeSymphonyRequestSignature>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_OverTimeSymphonyRequestSignature).HasForeignKey(d => d.Approved);
+
+            modelBuilder.Entity<WF_AirTicketRequest>().HasRequired(d => d.Employee).WithMany().HasForeignKey(d => d.EmployeeCode);
+            modelBuilder.Entity<WF_AirTicketRequest>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_AirTicketRequest).HasForeignKey(d => d.CreatedBy);
+            modelBuilder.Entity<WF_AirTicketRequest>().HasOptional(d => d.SecurityUser1).WithMany(p => p.WF_AirTicketRequest1).HasForeignKey(d => d.ModifiedBy);
+            modelBuilder.Entity<WF_AirTicketRequest>().HasOptional(d => d.WF_AirTicketRequest2).WithMany(p => p.WF_AirTicketRequest1).HasForeignKey(d => d.CancelRequestNumber);
+            modelBuilder.Entity<WF_AirTicketRequest>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_AirTicketRequest).HasForeignKey(d => d.DepartmentApproval);
+            modelBuilder.Entity<WF_AirTicketRequest>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_AirTicketRequest).HasForeignKey(d => d.TrackCode);
+            modelBuilder.Entity<WF_AirTicketRequest>().HasOptional(d => d.BackAirline).WithMany(p => p.WF_AirTicketRequest).HasForeignKey(d => d.BackAirlineCode);
+            modelBuilder.Entity<WF_AirTicketRequest>().HasRequired(d => d.GoingAirline).WithMany(p => p.WF_AirTicketRequest1).HasForeignKey(d => d.GoingAirlineCode);
+            modelBuilder.Entity<WF_AirTicketRequest>().HasRequired(d => d.AirTicketCondition).WithMany(p => p.WF_AirTicketRequest).HasForeignKey(d => d.AirTicketConditionCode);
+
+            modelBuilder.Entity<WF_AirTicketRequestSignature>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_AirTicketRequestSignature).HasForeignKey(d => d.UserCode);
+            modelBuilder.Entity<WF_AirTicketRequestSignature>().HasRequired(d => d.WF_AirTicketRequest).WithMany(p => p.WF_AirTicketRequestSignature).HasForeignKey(d => d.AirTicketRequestCode);
+            modelBuilder.Entity<WF_AirTicketRequestSignature>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_AirTicketRequestSignature).HasForeignKey(d => d.Approved);
+
+            modelBuilder.Entity<WF_AirTicketOffer>().HasRequired(d => d.AirlinesCompany).WithMany(p => p.WF_AirTicketOffer).HasForeignKey(d => d.AirlinesCompanyCode);
+            modelBuilder.Entity<WF_AirTicketOffer>().HasRequired(d => d.WF_AirTicketRequest).WithMany(p => p.WF_AirTicketOffer).HasForeignKey(d => d.AirTicketRequestCode);
+
+            modelBuilder.Entity<WF_AirTicketOfferFile>().HasRequired(d => d.WF_AirTicketOffer).WithMany(p => p.WF_AirTicketOfferFile).HasForeignKey(d => d.AirTicketOfferCode);
+
+            modelBuilder.Entity<WF_FingerPrintRequest>().HasRequired(d => d.Employee).WithMany().HasForeignKey(d => d.EmployeeId);
+            modelBuilder.Entity<WF_FingerPrintRequest>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_FingerPrintRequest).HasForeignKey(d => d.RecordAddBy);
+            modelBuilder.Entity<WF_FingerPrintRequest>().HasOptional(d => d.SecurityUser1).WithMany(p => p.WF_FingerPrintRequest1).HasForeignKey(d => d.RecordLastChangeBy);
+            modelBuilder.Entity<WF_FingerPrintRequest>().HasRequired(d => d.DepartmentApprovalStatus).WithMany(p => p.WF_FingerPrintRequest).HasForeignKey(d => d.DepartmentApproval);
+            modelBuilder.Entity<WF_FingerPrintRequest>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_FingerPrintRequest).HasForeignKey(d => d.TrackCode);
+            modelBuilder.Entity<WF_FingerPrintRequest>().HasOptional(d => d.WF_FingerPrintType).WithMany(p => p.WF_FingerPrintRequest).HasForeignKey(d => d.FingerPrintTypeCode);
+
+            modelBuilder.Entity<WF_FingerPrintRequestSignature>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_FingerPrintRequestSignature).HasForeignKey(d => d.UserId);
+            modelBuilder.Entity<WF_FingerPrintRequestSignature>().HasRequired(d => d.WF_FingerPrintRequest).WithMany(p => p.WF_FingerPrintRequestSignature).HasForeignKey(d => d.FingerPrintRequestId);
+            modelBuilder.Entity<WF_FingerPrintRequestSignature>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_FingerPrintRequestSignature).HasForeignKey(d => d.Approved);
+
+            modelBuilder.Entity<WF_ChangeDayoffRequest>().HasRequired(d => d.Employees).WithMany().HasForeignKey(d => d.EmployeeId);
+            modelBuilder.Entity<WF_ChangeDayoffRequest>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_ChangeDayoffRequest).HasForeignKey(d => d.RecordAddBy);
+            modelBuilder.Entity<WF_ChangeDayoffRequest>().HasOptional(d => d.SecurityUser1).WithMany(p => p.WF_ChangeDayoffRequest1).HasForeignKey(d => d.RecordLastChangeBy);
+            modelBuilder.Entity<WF_ChangeDayoffRequest>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_ChangeDayoffRequest).HasForeignKey(d => d.DepartmentApproval);
+            modelBuilder.Entity<WF_ChangeDayoffRequest>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_ChangeDayoffRequest).HasForeignKey(d => d.TrackCode);
+
+            modelBuilder.Entity<WF_ChangeDayoffRequestSignature>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_ChangeDayoffRequestSignature).HasForeignKey(d => d.UserId);
+            modelBuilder.Entity<WF_ChangeDayoffRequestSignature>().HasRequired(d => d.WF_ChangeDayoffRequest).WithMany(p => p.WF_ChangeDayoffRequestSignature).HasForeignKey(d => d.ChangeDayoffRequestId);
+            modelBuilder.Entity<WF_ChangeDayoffRequestSignature>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_ChangeDayoffRequestSignature).HasForeignKey(d => d.Approved);
+
+            modelBuilder.Entity<WF_CompensationRequestForADayOfRest>().HasRequired(d => d.Employees).WithMany().HasForeignKey(d => d.EmployeeCode);
+            modelBuilder.Entity<WF_CompensationRequestForADayOfRest>().HasOptional(d => d.SecurityUser).WithMany(p => p.WF_CompensationRequestForADayOfRest).HasForeignKey(d => d.HRApprovalUserId);
+            modelBuilder.Entity<WF_CompensationRequestForADayOfRest>().HasRequired(d => d.SecurityUser1).WithMany(p => p.WF_CompensationRequestForADayOfRest1).HasForeignKey(d => d.RecordAddBy);
+            modelBuilder.Entity<WF_CompensationRequestForADayOfRest>().HasOptional(d => d.SecurityUser2).WithMany(p => p.WF_CompensationRequestForADayOfRest2).HasForeignKey(d => d.RecordLastChangeBy);
+            modelBuilder.Entity<WF_CompensationRequestForADayOfRest>().HasRequired(d => d.DepartmentApprovalStatus).WithMany(p => p.WF_CompensationRequestForADayOfRest).HasForeignKey(d => d.DepartmentApproval);
+            modelBuilder.Entity<WF_CompensationRequestForADayOfRest>().HasRequired(d => d.HRApprovalStatus).WithMany(p => p.WF_CompensationRequestForADayOfRest1).HasForeignKey(d => d.HRApproval);
+            modelBuilder.Entity<WF_CompensationRequestForADayOfRest>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_CompensationRequestForADayOfRest).HasForeignKey(d => d.TrackCode);
+            modelBuilder.Entity<WF_CompensationRequestForADayOfRest>().HasRequired(d => d.WF_CompensationAllowanceTypes).WithMany(p => p.WF_CompensationRequestForADayOfRest).HasForeignKey(d => d.CompensationAllowanceTypeCode);
+
+            modelBuilder.Entity<WF_CompensationRequestForADayOfRestSignature>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_CompensationRequestForADayOfRestSignature).HasForeignKey(d => d.UserId);
+            modelBuilder.Entity<WF_CompensationRequestForADayOfRestSignature>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_CompensationRequestForADayOfRestSignature).HasForeignKey(d => d.Approved);
+            modelBuilder.Entity<WF_CompensationRequestForADayOfRestSignature>().HasRequired(d => d.WF_CompensationRequestForADayOfRest).WithMany(p => p.WF_CompensationRequestForADayOfRestSignature).HasForeignKey(d => d.CompensationRequestForADayOfRestId);
+
+            modelBuilder.Entity<WF_CompensationRequestFinalDayRestSignature>().HasRequired(d => d.WF_CompensationRequestForADayOfRest).WithMany(p => p.WF_CompensationRequestFinalDayRestSignature).HasForeignKey(d => d.CompensationRequestForADayOfRestId);
+            modelBuilder.Entity<WF_CompensationRequestFinalDayRestSignature>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_CompensationRequestFinalDayRestSignature).HasForeignKey(d => d.Approved);
+            modelBuilder.Entity<WF_CompensationRequestFinalDayRestSignature>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_CompensationRequestFinalDayRestSignature).HasForeignKey(d => d.UserId);
         }
     }
 }
