@@ -152,6 +152,136 @@ namespace DAL.WorkFlow.Model
             modelBuilder.Entity<WF_CompensationRequestFinalDayRestSignature>().HasRequired(d => d.WF_CompensationRequestForADayOfRest).WithMany(p => p.WF_CompensationRequestFinalDayRestSignature).HasForeignKey(d => d.CompensationRequestForADayOfRestId);
             modelBuilder.Entity<WF_CompensationRequestFinalDayRestSignature>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_CompensationRequestFinalDayRestSignature).HasForeignKey(d => d.Approved);
             modelBuilder.Entity<WF_CompensationRequestFinalDayRestSignature>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_CompensationRequestFinalDayRestSignature).HasForeignKey(d => d.UserId);
+
+            // The resignation, casual, loan, penalty, promotion, new-employees and new-hire requests.
+            modelBuilder.Entity<WF_ResignationRequest>().HasRequired(d => d.Employees).WithMany().HasForeignKey(d => d.EmployeeCode);
+            modelBuilder.Entity<WF_ResignationRequest>().HasRequired(d => d.CreatorUser).WithMany(p => p.WF_ResignationRequest).HasForeignKey(d => d.CreatedBy);
+            modelBuilder.Entity<WF_ResignationRequest>().HasOptional(d => d.HRApprovalUser).WithMany(p => p.WF_ResignationRequest1).HasForeignKey(d => d.HRApprovalUserCode);
+            modelBuilder.Entity<WF_ResignationRequest>().HasOptional(d => d.ModifierUser).WithMany(p => p.WF_ResignationRequest2).HasForeignKey(d => d.ModifiedBy);
+            modelBuilder.Entity<WF_ResignationRequest>().HasRequired(d => d.DepartmentApprovalStatus).WithMany(p => p.WF_ResignationRequest).HasForeignKey(d => d.DepartmentApproval);
+            modelBuilder.Entity<WF_ResignationRequest>().HasRequired(d => d.HRApprovalStatus).WithMany(p => p.WF_ResignationRequest1).HasForeignKey(d => d.HRApproval);
+            modelBuilder.Entity<WF_ResignationRequest>().HasOptional(d => d.WF_ResignationRequest2).WithMany(p => p.WF_ResignationRequest1).HasForeignKey(d => d.CancelRequestNumber);
+            modelBuilder.Entity<WF_ResignationRequest>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_ResignationRequest).HasForeignKey(d => d.TrackCode);
+            modelBuilder.Entity<WF_ResignationRequest>().HasRequired(d => d.ResignationReasons).WithMany(p => p.WF_ResignationRequest).HasForeignKey(d => d.ResignationCode);
+            modelBuilder.Entity<WF_ResignationRequest>().HasOptional(d => d.DisclaimerDepartmentApprovalStatus).WithMany(p => p.WF_ResignationRequest2).HasForeignKey(d => d.DisclaimerDepartmentApproval);
+            modelBuilder.Entity<WF_ResignationRequest>().HasOptional(d => d.DisclaimerTrack).WithMany(p => p.WF_ResignationRequest1).HasForeignKey(d => d.DisclaimerTrackCode);
+
+            modelBuilder.Entity<WF_ResignationRequestSignature>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_ResignationRequestSignature).HasForeignKey(d => d.UserCode);
+            modelBuilder.Entity<WF_ResignationRequestSignature>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_ResignationRequestSignature).HasForeignKey(d => d.Approved);
+            modelBuilder.Entity<WF_ResignationRequestSignature>().HasRequired(d => d.WF_ResignationRequest).WithMany(p => p.WF_ResignationRequestSignature).HasForeignKey(d => d.ResignationRequestCode);
+
+            modelBuilder.Entity<WF_DisclaimerRequestSignature>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_DisclaimerRequestSignature).HasForeignKey(d => d.UserCode);
+            modelBuilder.Entity<WF_DisclaimerRequestSignature>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_DisclaimerRequestSignature).HasForeignKey(d => d.Approved);
+            modelBuilder.Entity<WF_DisclaimerRequestSignature>().HasRequired(d => d.WF_RequestType).WithMany(p => p.WF_DisclaimerRequestSignature).HasForeignKey(d => d.RequestTypeId);
+
+            modelBuilder.Entity<WF_CasualRequest>().HasRequired(d => d.CreatorUser).WithMany(p => p.WF_CasualRequest).HasForeignKey(d => d.CreatedBy);
+            modelBuilder.Entity<WF_CasualRequest>().HasOptional(d => d.HRApprovalUser).WithMany(p => p.WF_CasualRequest1).HasForeignKey(d => d.HRApprovalUserCode);
+            modelBuilder.Entity<WF_CasualRequest>().HasOptional(d => d.ModifierUser).WithMany(p => p.WF_CasualRequest2).HasForeignKey(d => d.ModifiedBy);
+            modelBuilder.Entity<WF_CasualRequest>().HasRequired(d => d.DepartmentApprovalStatus).WithMany(p => p.WF_CasualRequest).HasForeignKey(d => d.DepartmentApproval);
+            modelBuilder.Entity<WF_CasualRequest>().HasRequired(d => d.HRApprovalStatus).WithMany(p => p.WF_CasualRequest1).HasForeignKey(d => d.HRApproval);
+            modelBuilder.Entity<WF_CasualRequest>().HasOptional(d => d.WF_CasualRequest2).WithMany(p => p.WF_CasualRequest1).HasForeignKey(d => d.CancelRequestNumber);
+            modelBuilder.Entity<WF_CasualRequest>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_CasualRequest).HasForeignKey(d => d.TrackCode);
+            modelBuilder.Entity<WF_CasualRequest>().HasOptional(d => d.WF_SetUpType).WithMany(p => p.WF_CasualRequest).HasForeignKey(d => d.SetUpTypeID);
+
+            modelBuilder.Entity<WF_CasualRequestSection>().HasRequired(d => d.WF_CasualRequest).WithMany(p => p.WF_CasualRequestSection).HasForeignKey(d => d.CasualRequestCode);
+            modelBuilder.Entity<WF_CasualRequestSection>().HasOptional(d => d.Position).WithMany(p => p.WF_CasualRequestSection).HasForeignKey(d => d.PositionCode);
+            modelBuilder.Entity<WF_CasualRequestSection>().HasOptional(d => d.Section).WithMany(p => p.WF_CasualRequestSection).HasForeignKey(d => d.SectionCode);
+
+            modelBuilder.Entity<WF_CasualRequestSignature>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_CasualRequestSignature).HasForeignKey(d => d.UserCode);
+            modelBuilder.Entity<WF_CasualRequestSignature>().HasRequired(d => d.WF_CasualRequest).WithMany(p => p.WF_CasualRequestSignature).HasForeignKey(d => d.CasualRequestCode);
+            modelBuilder.Entity<WF_CasualRequestSignature>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_CasualRequestSignature).HasForeignKey(d => d.Approved);
+
+            modelBuilder.Entity<WF_LoanRequest>().HasRequired(d => d.Employee).WithMany().HasForeignKey(d => d.EmployeeId);
+            modelBuilder.Entity<WF_LoanRequest>().HasOptional(d => d.SecurityUser).WithMany(p => p.WF_LoanRequest).HasForeignKey(d => d.HRApprovalUserId);
+            modelBuilder.Entity<WF_LoanRequest>().HasRequired(d => d.SecurityUser1).WithMany(p => p.WF_LoanRequest1).HasForeignKey(d => d.RecordAddBy);
+            modelBuilder.Entity<WF_LoanRequest>().HasOptional(d => d.SecurityUser2).WithMany(p => p.WF_LoanRequest2).HasForeignKey(d => d.RecordLastChangeBy);
+            modelBuilder.Entity<WF_LoanRequest>().HasRequired(d => d.DepartmentApprovalStatus).WithMany(p => p.WF_LoanRequest).HasForeignKey(d => d.DepartmentApproval);
+            modelBuilder.Entity<WF_LoanRequest>().HasRequired(d => d.HRApprovalStatus).WithMany(p => p.WF_LoanRequest1).HasForeignKey(d => d.HRApproval);
+            modelBuilder.Entity<WF_LoanRequest>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_LoanRequest).HasForeignKey(d => d.TrackCode);
+            modelBuilder.Entity<WF_LoanRequest>().HasRequired(d => d.WF_LoanType).WithMany(p => p.WF_LoanRequest).HasForeignKey(d => d.LoanTypeCode);
+
+            modelBuilder.Entity<WF_LoanRequestSignature>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_LoanRequestSignature).HasForeignKey(d => d.UserId);
+            modelBuilder.Entity<WF_LoanRequestSignature>().HasRequired(d => d.WF_LoanRequest).WithMany(p => p.WF_LoanRequestSignature).HasForeignKey(d => d.LoanRequestId);
+            modelBuilder.Entity<WF_LoanRequestSignature>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_LoanRequestSignature).HasForeignKey(d => d.Approved);
+
+            modelBuilder.Entity<WF_LoanRequestSplitDetail>().HasRequired(d => d.WF_LoanRequest).WithMany(p => p.WF_LoanRequestSplitDetail).HasForeignKey(d => d.LoanRequestId);
+
+            modelBuilder.Entity<WF_PenaltyRequest>().HasRequired(d => d.Employees).WithMany().HasForeignKey(d => d.EmployeeCode);
+            modelBuilder.Entity<WF_PenaltyRequest>().HasRequired(d => d.PenaltiesList).WithMany(p => p.WF_PenaltyRequest).HasForeignKey(d => d.PenaltyCode);
+            modelBuilder.Entity<WF_PenaltyRequest>().HasRequired(d => d.CreatorUser).WithMany(p => p.WF_PenaltyRequest).HasForeignKey(d => d.CreatedBy);
+            modelBuilder.Entity<WF_PenaltyRequest>().HasOptional(d => d.HRApprovalUser).WithMany(p => p.WF_PenaltyRequest1).HasForeignKey(d => d.HRApprovalUserCode);
+            modelBuilder.Entity<WF_PenaltyRequest>().HasOptional(d => d.ModifierUser).WithMany(p => p.WF_PenaltyRequest2).HasForeignKey(d => d.ModifiedBy);
+            modelBuilder.Entity<WF_PenaltyRequest>().HasOptional(d => d.WF_PenaltyRequest2).WithMany(p => p.WF_PenaltyRequest1).HasForeignKey(d => d.CancelRequestNumber);
+            modelBuilder.Entity<WF_PenaltyRequest>().HasRequired(d => d.DepartmentApprovalStatus).WithMany(p => p.WF_PenaltyRequest).HasForeignKey(d => d.DepartmentApproval);
+            modelBuilder.Entity<WF_PenaltyRequest>().HasRequired(d => d.HRApprovalStatus).WithMany(p => p.WF_PenaltyRequest1).HasForeignKey(d => d.HRApproval);
+            modelBuilder.Entity<WF_PenaltyRequest>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_PenaltyRequest).HasForeignKey(d => d.TrackCode);
+
+            modelBuilder.Entity<WF_PenaltyRequestSignature>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_PenaltyRequestSignature).HasForeignKey(d => d.UserCode);
+            modelBuilder.Entity<WF_PenaltyRequestSignature>().HasRequired(d => d.WF_PenaltyRequest).WithMany(p => p.WF_PenaltyRequestSignature).HasForeignKey(d => d.PenaltyRequestCode);
+            modelBuilder.Entity<WF_PenaltyRequestSignature>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_PenaltyRequestSignature).HasForeignKey(d => d.Approved);
+
+            modelBuilder.Entity<WF_PromotionRequest>().HasRequired(d => d.Employees).WithMany().HasForeignKey(d => d.EmployeeCode);
+            modelBuilder.Entity<WF_PromotionRequest>().HasRequired(d => d.PromotionReasons).WithMany(p => p.WF_PromotionRequest).HasForeignKey(d => d.PromotionReasonCode);
+            modelBuilder.Entity<WF_PromotionRequest>().HasRequired(d => d.CreatorUser).WithMany(p => p.WF_PromotionRequest).HasForeignKey(d => d.CreatedBy);
+            modelBuilder.Entity<WF_PromotionRequest>().HasOptional(d => d.HRApprovalUser).WithMany(p => p.WF_PromotionRequest1).HasForeignKey(d => d.HRApprovalUserCode);
+            modelBuilder.Entity<WF_PromotionRequest>().HasOptional(d => d.ModifierUser).WithMany(p => p.WF_PromotionRequest2).HasForeignKey(d => d.ModifiedBy);
+            modelBuilder.Entity<WF_PromotionRequest>().HasRequired(d => d.DepartmentApprovalStatus).WithMany(p => p.WF_PromotionRequest).HasForeignKey(d => d.DepartmentApproval);
+            modelBuilder.Entity<WF_PromotionRequest>().HasRequired(d => d.HRApprovalStatus).WithMany(p => p.WF_PromotionRequest1).HasForeignKey(d => d.HRApproval);
+            modelBuilder.Entity<WF_PromotionRequest>().HasOptional(d => d.WF_PromotionRequest2).WithMany(p => p.WF_PromotionRequest1).HasForeignKey(d => d.CancelRequestNumber);
+            modelBuilder.Entity<WF_PromotionRequest>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_PromotionRequest).HasForeignKey(d => d.TrackCode);
+            modelBuilder.Entity<WF_PromotionRequest>().HasOptional(d => d.Department).WithMany(p => p.WF_PromotionRequest).HasForeignKey(d => d.DepartmentCode);
+            modelBuilder.Entity<WF_PromotionRequest>().HasRequired(d => d.Level).WithMany().HasForeignKey(d => d.LevelCode);
+            modelBuilder.Entity<WF_PromotionRequest>().HasRequired(d => d.Location).WithMany().HasForeignKey(d => d.LocationCode);
+            modelBuilder.Entity<WF_PromotionRequest>().HasOptional(d => d.Position).WithMany(p => p.WF_PromotionRequest).HasForeignKey(d => d.PositionCode);
+            modelBuilder.Entity<WF_PromotionRequest>().HasOptional(d => d.Section).WithMany(p => p.WF_PromotionRequest).HasForeignKey(d => d.SectionCode);
+            modelBuilder.Entity<WF_PromotionRequest>().HasOptional(d => d.Division).WithMany(p => p.WF_PromotionRequest).HasForeignKey(d => d.DivisionCode);
+
+            modelBuilder.Entity<WF_PromotionRequestDetail>().HasRequired(d => d.WF_PromotionRequest).WithMany(p => p.WF_PromotionRequestDetail).HasForeignKey(d => d.PromotionRequestCode);
+            modelBuilder.Entity<WF_PromotionRequestDetail>().HasRequired(d => d.Basis).WithMany(p => p.WF_PromotionRequestDetail).HasForeignKey(d => d.BandCode);
+
+            modelBuilder.Entity<WF_PromotionRequestCondition>().HasRequired(d => d.PositionCondition).WithMany(p => p.WF_PromotionRequestCondition).HasForeignKey(d => d.PositionConditionCode);
+            modelBuilder.Entity<WF_PromotionRequestCondition>().HasRequired(d => d.WF_PromotionRequest).WithMany(p => p.WF_PromotionRequestCondition).HasForeignKey(d => d.PromotionRequestCode);
+
+            modelBuilder.Entity<WF_PromotionRequestSignature>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_PromotionRequestSignature).HasForeignKey(d => d.UserCode);
+            modelBuilder.Entity<WF_PromotionRequestSignature>().HasRequired(d => d.WF_PromotionRequest).WithMany(p => p.WF_PromotionRequestSignature).HasForeignKey(d => d.PromotionRequestCode);
+            modelBuilder.Entity<WF_PromotionRequestSignature>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_PromotionRequestSignature).HasForeignKey(d => d.Approved);
+
+            modelBuilder.Entity<WF_NewEmployeesRequest>().HasOptional(d => d.Positions).WithMany(p => p.WF_NewEmployeesRequest).HasForeignKey(d => d.PositionCode);
+            modelBuilder.Entity<WF_NewEmployeesRequest>().HasRequired(d => d.CreatorUser).WithMany(p => p.WF_NewEmployeesRequest).HasForeignKey(d => d.CreatedBy);
+            modelBuilder.Entity<WF_NewEmployeesRequest>().HasOptional(d => d.HRApprovalUser).WithMany(p => p.WF_NewEmployeesRequest1).HasForeignKey(d => d.HRApprovalUserCode);
+            modelBuilder.Entity<WF_NewEmployeesRequest>().HasOptional(d => d.ModifierUser).WithMany(p => p.WF_NewEmployeesRequest2).HasForeignKey(d => d.ModifiedBy);
+            modelBuilder.Entity<WF_NewEmployeesRequest>().HasRequired(d => d.DepartmentApprovalStatus).WithMany(p => p.WF_NewEmployeesRequest).HasForeignKey(d => d.DepartmentApproval);
+            modelBuilder.Entity<WF_NewEmployeesRequest>().HasRequired(d => d.HRApprovalStatus).WithMany(p => p.WF_NewEmployeesRequest1).HasForeignKey(d => d.HRApproval);
+            modelBuilder.Entity<WF_NewEmployeesRequest>().HasOptional(d => d.WF_NewEmployeesRequest2).WithMany(p => p.WF_NewEmployeesRequest1).HasForeignKey(d => d.CancelRequestNumber);
+            modelBuilder.Entity<WF_NewEmployeesRequest>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_NewEmployeesRequest).HasForeignKey(d => d.TrackCode);
+            modelBuilder.Entity<WF_NewEmployeesRequest>().HasOptional(d => d.Rec_JobType).WithMany(p => p.WF_NewEmployeesRequest).HasForeignKey(d => d.JobTypeCode);
+            modelBuilder.Entity<WF_NewEmployeesRequest>().HasOptional(d => d.Section).WithMany(p => p.WF_NewEmployeesRequest).HasForeignKey(d => d.SectionCode);
+
+            modelBuilder.Entity<WF_NewEmployeesRequestSignature>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_NewEmployeesRequestSignature).HasForeignKey(d => d.UserCode);
+            modelBuilder.Entity<WF_NewEmployeesRequestSignature>().HasRequired(d => d.WF_NewEmployeesRequest).WithMany(p => p.WF_NewEmployeesRequestSignature).HasForeignKey(d => d.NewEmployeesRequestCode);
+            modelBuilder.Entity<WF_NewEmployeesRequestSignature>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_NewEmployeesRequestSignature).HasForeignKey(d => d.Approved);
+
+            modelBuilder.Entity<WF_StaffReplacement>().HasRequired(d => d.Employees).WithMany().HasForeignKey(d => d.EmployeeCode);
+            modelBuilder.Entity<WF_StaffReplacement>().HasRequired(d => d.WF_NewEmployeesRequest).WithMany(p => p.WF_StaffReplacement).HasForeignKey(d => d.NewEmployeesRequestCode);
+
+            modelBuilder.Entity<WF_NewHireRequest>().HasRequired(d => d.CreatorUser).WithMany(p => p.WF_NewHireRequest).HasForeignKey(d => d.CreatedBy);
+            modelBuilder.Entity<WF_NewHireRequest>().HasOptional(d => d.HRUser).WithMany(p => p.WF_NewHireRequest1).HasForeignKey(d => d.HRApprovalUserCode);
+            modelBuilder.Entity<WF_NewHireRequest>().HasOptional(d => d.ModifierUser).WithMany(p => p.WF_NewHireRequest2).HasForeignKey(d => d.ModifiedBy);
+            modelBuilder.Entity<WF_NewHireRequest>().HasRequired(d => d.DepartmentApprovalStatus).WithMany(p => p.WF_NewHireRequest).HasForeignKey(d => d.DepartmentApproval);
+            modelBuilder.Entity<WF_NewHireRequest>().HasRequired(d => d.HRApprovalStatus).WithMany(p => p.WF_NewHireRequest1).HasForeignKey(d => d.HRApproval);
+            modelBuilder.Entity<WF_NewHireRequest>().HasOptional(d => d.WF_NewHireRequest2).WithMany(p => p.WF_NewHireRequest1).HasForeignKey(d => d.CancelRequestNumber);
+            modelBuilder.Entity<WF_NewHireRequest>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_NewHireRequest).HasForeignKey(d => d.TrackCode);
+
+            modelBuilder.Entity<WF_NewHireRequestCondition>().HasRequired(d => d.WF_NewHireRequest).WithMany(p => p.WF_NewHireRequestCondition).HasForeignKey(d => d.NewHireRequestCode);
+            modelBuilder.Entity<WF_NewHireRequestCondition>().HasRequired(d => d.PositionCondition).WithMany(p => p.WF_NewHireRequestCondition).HasForeignKey(d => d.PositionConditionCode);
+
+            modelBuilder.Entity<WF_NewHireRequestFiles>().HasRequired(d => d.WF_NewHireRequest).WithMany(p => p.WF_NewHireRequestFiles).HasForeignKey(d => d.NewHireRequestCode);
+
+            modelBuilder.Entity<WF_NewHireRequestSignature>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_NewHireRequestSignature).HasForeignKey(d => d.UserCode);
+            modelBuilder.Entity<WF_NewHireRequestSignature>().HasRequired(d => d.WF_NewHireRequest).WithMany(p => p.WF_NewHireRequestSignature).HasForeignKey(d => d.NewHireRequestCode);
+            modelBuilder.Entity<WF_NewHireRequestSignature>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_NewHireRequestSignature).HasForeignKey(d => d.Approved);
+
+            modelBuilder.Entity<WF_EmployeesExperiences>().HasRequired(d => d.WF_NewHireRequest).WithMany(p => p.WF_EmployeesExperiences).HasForeignKey(d => d.NewHireRequestCode);
         }
     }
 }
