@@ -14,22 +14,6 @@ namespace DAL.WorkFlow.Model
             modelBuilder.Entity<Closing>().HasKey(c => new { c.PYear, c.period });
             modelBuilder.Entity<EmploymentStatu>().ToTable("EmploymentStatus");
 
-            modelBuilder.Entity<WF_NewJobRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_NewJobRequest);
-            modelBuilder.Entity<WF_BonusesRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_BonusesRequest);
-            modelBuilder.Entity<WF_MonthlyEffectsRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_MonthlyEffectsRequest);
-            modelBuilder.Entity<WF_MaintenancesRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_MaintenancesRequest);
-            modelBuilder.Entity<WF_VehiclesRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_VehiclesRequest);
-            modelBuilder.Entity<WF_GeneralsRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_GeneralsRequest);
-            modelBuilder.Entity<WF_StoreTransactionRequests>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_StoreTransactionRequests);
-            modelBuilder.Entity<WF_ResidenceRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_ResidenceRequest);
-            modelBuilder.Entity<WF_FinancialPaymentRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_FinancialPaymentRequest);
-            modelBuilder.Entity<WF_FinancialPaymentHrRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_FinancialPaymentHrRequest);
-            modelBuilder.Entity<WF_ReimbursementRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_ReimbursementRequest);
-            modelBuilder.Entity<WF_HireCandidateRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_HireCandidateRequest);
-            modelBuilder.Entity<WF_TaskForceRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_TaskForceRequest);
-            modelBuilder.Entity<WF_TransferRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_TransferRequest);
-            modelBuilder.Entity<RequestTypeEmployee>().HasRequired(d => d.WF_RequestType).WithOptional(p => p.RequestTypeEmployee);
-
             // The vacation, permission, overtime, air ticket, fingerprint, day-off change and compensation requests.
             modelBuilder.Entity<WF_VacationRequest>().HasRequired(d => d.Employee).WithMany().HasForeignKey(d => d.EmployeeId);
             modelBuilder.Entity<WF_VacationRequest>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_VacationRequest).HasForeignKey(d => d.AddBy);
@@ -282,6 +266,189 @@ namespace DAL.WorkFlow.Model
             modelBuilder.Entity<WF_NewHireRequestSignature>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_NewHireRequestSignature).HasForeignKey(d => d.Approved);
 
             modelBuilder.Entity<WF_EmployeesExperiences>().HasRequired(d => d.WF_NewHireRequest).WithMany(p => p.WF_EmployeesExperiences).HasForeignKey(d => d.NewHireRequestCode);
+
+            // The master requests with their detail requests (each of these sharing its master's key), the tracks, request types, security users and reference data.
+            modelBuilder.Entity<AuditData>().HasRequired(d => d.SecurityUser).WithMany(p => p.AuditDatas).HasForeignKey(d => d.UserCode);
+
+            modelBuilder.Entity<CloseAttendanceDetail>().HasRequired(d => d.CloseAttendance).WithMany(p => p.CloseAttendanceDetail).HasForeignKey(d => d.CloseAttendanceCode);
+
+            modelBuilder.Entity<ConfigParameter>().HasOptional(d => d.SecurityUser).WithMany(p => p.ConfigParameters).HasForeignKey(d => d.ModifiedBy);
+
+            modelBuilder.Entity<Department>().HasOptional(d => d.Division).WithMany(p => p.Departments).HasForeignKey(d => d.DivisionCode);
+
+            modelBuilder.Entity<PenaltiesList>().HasOptional(d => d.PenaltyCategory).WithMany(p => p.PenaltiesLists).HasForeignKey(d => d.PenaltyCategoryCode);
+
+            modelBuilder.Entity<PositionCondition>().HasOptional(d => d.Positions).WithMany(p => p.PositionCondition).HasForeignKey(d => d.PositionCode);
+            modelBuilder.Entity<PositionCondition>().HasRequired(d => d.Condition).WithMany(p => p.PositionCondition).HasForeignKey(d => d.ConditionCode);
+
+            modelBuilder.Entity<RequestTypeEmployee>().HasRequired(d => d.WF_RequestType).WithOptional(p => p.RequestTypeEmployee);
+
+            modelBuilder.Entity<Section>().HasOptional(d => d.Department).WithMany(p => p.Sections).HasForeignKey(d => d.DepartmentCode);
+
+            modelBuilder.Entity<SecurityUser>().HasOptional(d => d.Employee).WithMany().HasForeignKey(d => d.EmployeeCode);
+            modelBuilder.Entity<SecurityUser>().HasOptional(d => d.UserType).WithMany().HasForeignKey(d => d.UserTypeCode);
+
+            modelBuilder.Entity<SecurityUserEmployee>().HasRequired(d => d.Employee).WithMany().HasForeignKey(d => d.EmployeeCode);
+            modelBuilder.Entity<SecurityUserEmployee>().HasRequired(d => d.Location).WithMany().HasForeignKey(d => d.LocationCode);
+            modelBuilder.Entity<SecurityUserEmployee>().HasRequired(d => d.SecurityUser).WithMany(p => p.SecurityUserEmployees).HasForeignKey(d => d.SecurityUserCode);
+
+            modelBuilder.Entity<SecurityUserSection>().HasRequired(d => d.SecurityUser).WithMany(p => p.SecurityUserSections).HasForeignKey(d => d.SecurityUserCode);
+            modelBuilder.Entity<SecurityUserSection>().HasRequired(d => d.Location).WithMany().HasForeignKey(d => d.LocationCode);
+            modelBuilder.Entity<SecurityUserSection>().HasOptional(d => d.Section).WithMany(p => p.SecurityUserSections).HasForeignKey(d => d.SectionCode);
+
+            modelBuilder.Entity<WF_BonusType>().HasRequired(d => d.Basis).WithMany(p => p.WF_BonusType).HasForeignKey(d => d.BandCode);
+            modelBuilder.Entity<WF_BonusType>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_BonusType).HasForeignKey(d => d.CreatedBy);
+            modelBuilder.Entity<WF_BonusType>().HasOptional(d => d.SecurityUser1).WithMany(p => p.WF_BonusType1).HasForeignKey(d => d.ModifiedBy);
+
+            modelBuilder.Entity<WF_BonusTypePenalty>().HasRequired(d => d.PenaltyCategory).WithMany(p => p.WF_BonusTypePenalty).HasForeignKey(d => d.PenaltyCategoryCode);
+            modelBuilder.Entity<WF_BonusTypePenalty>().HasRequired(d => d.WF_BonusType).WithMany(p => p.WF_BonusTypePenalty).HasForeignKey(d => d.BonusTypeCode);
+
+            modelBuilder.Entity<WF_BonusesRequest>().HasRequired(d => d.WF_BonusType).WithMany(p => p.WF_BonusesRequest).HasForeignKey(d => d.BonusTypeCode);
+            modelBuilder.Entity<WF_BonusesRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_BonusesRequest);
+
+            modelBuilder.Entity<WF_ChangeEmployeeDataRequest>().HasRequired(d => d.WF_MasterRequests).WithMany(p => p.WF_ChangeEmployeeDataRequest).HasForeignKey(d => d.MasterRequestCode);
+            modelBuilder.Entity<WF_ChangeEmployeeDataRequest>().HasRequired(d => d.WF_EmployeeDataType).WithMany(p => p.WF_ChangeEmployeeDataRequest).HasForeignKey(d => d.EmployeeDataTypeCode);
+
+            modelBuilder.Entity<WF_CompensationAllowanceLevels>().HasRequired(d => d.Level).WithMany().HasForeignKey(d => d.LevelCode);
+            modelBuilder.Entity<WF_CompensationAllowanceLevels>().HasRequired(d => d.WF_CompensationAllowanceTypes).WithMany(p => p.WF_CompensationAllowanceLevels).HasForeignKey(d => d.CompensationAllowanceTypeCode);
+
+            modelBuilder.Entity<WF_CompensationAllowanceTypes>().HasRequired(d => d.WF_FactorType).WithMany(p => p.WF_CompensationAllowanceTypes).HasForeignKey(d => d.FactorTypeCode);
+
+            modelBuilder.Entity<WF_EmployeeTrack>().HasOptional(d => d.Employees).WithMany().HasForeignKey(d => d.EmployeeId);
+            modelBuilder.Entity<WF_EmployeeTrack>().HasOptional(d => d.WF_Track).WithMany(p => p.WF_EmployeeTrack).HasForeignKey(d => d.TrackId);
+            modelBuilder.Entity<WF_EmployeeTrack>().HasRequired(d => d.WF_RequestType).WithMany(p => p.WF_EmployeeTrack).HasForeignKey(d => d.RequestTypeId);
+
+            modelBuilder.Entity<WF_FinancialPaymentHrRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_FinancialPaymentHrRequest);
+
+            modelBuilder.Entity<WF_FinancialPaymentHrRequestDetails>().HasRequired(d => d.WF_CostCenter).WithMany(p => p.WF_FinancialPaymentHrRequestDetails).HasForeignKey(d => d.CostCenterCode);
+            modelBuilder.Entity<WF_FinancialPaymentHrRequestDetails>().HasRequired(d => d.WF_FinancialPaymentHrRequest).WithMany(p => p.WF_FinancialPaymentHrRequestDetails).HasForeignKey(d => d.MasterRequestCode);
+            modelBuilder.Entity<WF_FinancialPaymentHrRequestDetails>().HasRequired(d => d.WF_FinancialPaymentType).WithMany(p => p.WF_FinancialPaymentHrRequestDetails).HasForeignKey(d => d.FinancialPaymentTypeCode);
+
+            modelBuilder.Entity<WF_FinancialPaymentRequest>().HasRequired(d => d.WF_CostCenter).WithMany(p => p.WF_FinancialPaymentRequest).HasForeignKey(d => d.CostCenterCode);
+            modelBuilder.Entity<WF_FinancialPaymentRequest>().HasRequired(d => d.WF_FinancialPaymentType).WithMany(p => p.WF_FinancialPaymentRequest).HasForeignKey(d => d.FinancialPaymentTypeCode);
+            modelBuilder.Entity<WF_FinancialPaymentRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_FinancialPaymentRequest);
+
+            modelBuilder.Entity<WF_GeneralsRequest>().HasRequired(d => d.WF_GeneralRequestType).WithMany(p => p.WF_GeneralsRequest).HasForeignKey(d => d.GeneralRequestTypeCode);
+            modelBuilder.Entity<WF_GeneralsRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_GeneralsRequest);
+
+            modelBuilder.Entity<WF_HireCandidateRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_HireCandidateRequest);
+
+            modelBuilder.Entity<WF_Keeping>().HasRequired(d => d.WF_KeepingTypes).WithMany(p => p.WF_Keeping).HasForeignKey(d => d.KeepingTypeCode);
+            modelBuilder.Entity<WF_Keeping>().HasRequired(d => d.WF_NewHireRequest).WithMany(p => p.WF_Keeping).HasForeignKey(d => d.NewHireRequestCode);
+
+            modelBuilder.Entity<WF_LoanTypeDetials>().HasRequired(d => d.WF_LoanType).WithMany(p => p.WF_LoanTypeDetials).HasForeignKey(d => d.LoanTypeCode);
+
+            modelBuilder.Entity<WF_LoanTypeSplit>().HasRequired(d => d.WF_LoanType).WithMany(p => p.WF_LoanTypeSplit).HasForeignKey(d => d.LoanTypeCode);
+
+            modelBuilder.Entity<WF_MaintenancesRequest>().HasRequired(d => d.WF_MaintenanceType).WithMany(p => p.WF_MaintenancesRequest).HasForeignKey(d => d.MaintenanceTypeCode);
+            modelBuilder.Entity<WF_MaintenancesRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_MaintenancesRequest);
+
+            modelBuilder.Entity<WF_MasterRequests>().HasRequired(d => d.CreationSecurityUser).WithMany(p => p.WF_MasterRequests).HasForeignKey(d => d.CreatedBy);
+            modelBuilder.Entity<WF_MasterRequests>().HasOptional(d => d.ModificationSecurityUser).WithMany(p => p.WF_MasterRequests1).HasForeignKey(d => d.ModifiedBy);
+            modelBuilder.Entity<WF_MasterRequests>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_MasterRequests).HasForeignKey(d => d.DepartmentApproval);
+            modelBuilder.Entity<WF_MasterRequests>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_MasterRequests).HasForeignKey(d => d.TrackCode);
+            modelBuilder.Entity<WF_MasterRequests>().HasOptional(d => d.Employee).WithMany().HasForeignKey(d => d.EmployeeCode);
+            modelBuilder.Entity<WF_MasterRequests>().HasOptional(d => d.ParentRequestNavigation).WithMany(p => p.WF_MasterRequests1).Map(m => m.MapKey("ParentRequest"));
+            modelBuilder.Entity<WF_MasterRequests>().HasOptional(d => d.CostCenter1).WithMany(p => p.WF_MasterRequests).HasForeignKey(d => d.CostCenter);
+            modelBuilder.Entity<WF_MasterRequests>().HasRequired(d => d.WF_RequestType).WithMany(p => p.WF_MasterRequests).HasForeignKey(d => d.RequestTypeCode);
+
+            modelBuilder.Entity<WF_MasterRequestsCondition>().HasRequired(d => d.PositionCondition).WithMany(p => p.WF_MasterRequestsCondition).HasForeignKey(d => d.PositionConditionCode);
+            modelBuilder.Entity<WF_MasterRequestsCondition>().HasRequired(d => d.WF_MasterRequests).WithMany(p => p.WF_MasterRequestsCondition).HasForeignKey(d => d.MasterRequestCode);
+
+            modelBuilder.Entity<WF_MasterRequestsFiles>().HasRequired(d => d.WF_MasterRequests).WithMany(p => p.WF_MasterRequestsFiles).HasForeignKey(d => d.MasterRequestCode);
+
+            modelBuilder.Entity<WF_MasterRequestsSignature>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_MasterRequestsSignature).HasForeignKey(d => d.UserCode);
+            modelBuilder.Entity<WF_MasterRequestsSignature>().HasRequired(d => d.WF_MasterRequests).WithMany(p => p.WF_MasterRequestsSignature).HasForeignKey(d => d.MasterRequestCode);
+            modelBuilder.Entity<WF_MasterRequestsSignature>().HasRequired(d => d.WF_RequestStatus).WithMany(p => p.WF_MasterRequestsSignature).HasForeignKey(d => d.Approved);
+
+            modelBuilder.Entity<WF_MasterRequestsSignatureFiles>().HasRequired(d => d.WF_MasterRequestsSignature).WithMany(p => p.WF_MasterRequestsSignatureFiles).HasForeignKey(d => d.MasterRequestSignatureCode);
+
+            modelBuilder.Entity<WF_MissionPlaceLevel>().HasRequired(d => d.Levels).WithMany().HasForeignKey(d => d.LevelCode);
+            modelBuilder.Entity<WF_MissionPlaceLevel>().HasRequired(d => d.WF_MissionPlace).WithMany(p => p.WF_MissionPlaceLevel).HasForeignKey(d => d.MissionPlaceCode);
+
+            modelBuilder.Entity<WF_MonthlyEffectsRequest>().HasRequired(d => d.Basis).WithMany(p => p.WF_MonthlyEffectsRequest).HasForeignKey(d => d.BandCode);
+            modelBuilder.Entity<WF_MonthlyEffectsRequest>().HasRequired(d => d.WF_FactorType).WithMany(p => p.WF_MonthlyEffectsRequest).HasForeignKey(d => d.CalculatedByCode);
+            modelBuilder.Entity<WF_MonthlyEffectsRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_MonthlyEffectsRequest);
+            modelBuilder.Entity<WF_MonthlyEffectsRequest>().HasOptional(d => d.WF_MonthlyEffectType).WithMany(p => p.WF_MonthlyEffectsRequest).HasForeignKey(d => d.MonthlyEffectTypeCode);
+
+            modelBuilder.Entity<WF_NewJobRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_NewJobRequest);
+            modelBuilder.Entity<WF_NewJobRequest>().HasOptional(d => d.Levels).WithMany().HasForeignKey(d => d.LevelCode);
+            modelBuilder.Entity<WF_NewJobRequest>().HasOptional(d => d.EmployeeGrades).WithMany().HasForeignKey(d => d.EmployeeGradeCode);
+            modelBuilder.Entity<WF_NewJobRequest>().HasOptional(d => d.GeneralTypes).WithMany().HasForeignKey(d => d.GeneralTypeCode);
+            modelBuilder.Entity<WF_NewJobRequest>().HasOptional(d => d.Section).WithMany(p => p.WF_NewJobRequest).HasForeignKey(d => d.SectionCode);
+
+            modelBuilder.Entity<WF_NewJobRequestCondition>().HasRequired(d => d.Condition).WithMany(p => p.WF_NewJobRequestCondition).HasForeignKey(d => d.ConditionCode);
+            modelBuilder.Entity<WF_NewJobRequestCondition>().HasRequired(d => d.WF_NewJobRequest).WithMany(p => p.WF_NewJobRequestCondition).HasForeignKey(d => d.MasterRequestCode);
+
+            modelBuilder.Entity<WF_OtherEmployeeTrack>().HasRequired(d => d.Employee).WithMany().HasForeignKey(d => d.EmployeeId);
+            modelBuilder.Entity<WF_OtherEmployeeTrack>().HasOptional(d => d.WF_Track).WithMany(p => p.WF_OtherEmployeeTrack).HasForeignKey(d => d.TrackId);
+            modelBuilder.Entity<WF_OtherEmployeeTrack>().HasRequired(d => d.WF_RequestType).WithMany(p => p.WF_OtherEmployeeTrack).HasForeignKey(d => d.RequestTypeId);
+
+            modelBuilder.Entity<WF_ReimbursementDocument>().HasRequired(d => d.WF_ReimbursementRequest).WithMany(p => p.WF_ReimbursementDocument).HasForeignKey(d => d.MasterRequestCode);
+
+            modelBuilder.Entity<WF_ReimbursementRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_ReimbursementRequest);
+
+            modelBuilder.Entity<WF_RequestType>().HasOptional(d => d.WF_RequestTypeGroup).WithMany(p => p.WF_RequestType).HasForeignKey(d => d.RequestTypeGroupCode);
+
+            modelBuilder.Entity<WF_RequestTypeSubContractGroups>().HasRequired(d => d.WF_RequestType).WithMany(p => p.WF_RequestTypeSubContractGroups).HasForeignKey(d => d.RequestTypeId);
+            modelBuilder.Entity<WF_RequestTypeSubContractGroups>().HasRequired(d => d.SubContractGroup).WithMany(p => p.WF_RequestTypeSubContractGroups).HasForeignKey(d => d.SubContractGroupCode);
+
+            modelBuilder.Entity<WF_ResidenceRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_ResidenceRequest);
+            modelBuilder.Entity<WF_ResidenceRequest>().HasRequired(d => d.WF_ResidenceTypes).WithMany(p => p.WF_ResidenceRequest).HasForeignKey(d => d.ResidenceTypeCode);
+
+            modelBuilder.Entity<WF_SalaryDetail>().HasRequired(d => d.Basis).WithMany(p => p.WF_SalaryDetail).HasForeignKey(d => d.BandCode);
+            modelBuilder.Entity<WF_SalaryDetail>().HasRequired(d => d.WF_NewHireRequest).WithMany(p => p.WF_SalaryDetail).HasForeignKey(d => d.NewHireRequestCode);
+
+            modelBuilder.Entity<WF_StoreTransactionRequests>().HasOptional(d => d.WF_Customer).WithMany(p => p.WF_StoreTransactionRequests).HasForeignKey(d => d.CustomerCode);
+            modelBuilder.Entity<WF_StoreTransactionRequests>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_StoreTransactionRequests);
+
+            modelBuilder.Entity<WF_StoreTransactionRequestsDetails>().HasRequired(d => d.WF_StoreTransactionRequests).WithMany(p => p.WF_StoreTransactionRequestsDetails).HasForeignKey(d => d.MasterRequestCode);
+
+            modelBuilder.Entity<WF_TaskForceRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_TaskForceRequest);
+            modelBuilder.Entity<WF_TaskForceRequest>().HasRequired(d => d.WF_TaskForceDirection).WithMany(p => p.WF_TaskForceRequest).HasForeignKey(d => d.TaskForceDirectionCode);
+
+            modelBuilder.Entity<WF_Track>().HasRequired(d => d.WF_RequestType).WithMany(p => p.WF_Track).HasForeignKey(d => d.RequestTypeId);
+
+            modelBuilder.Entity<WF_TrackDetail>().HasOptional(d => d.SecurityUser).WithMany(p => p.WF_TrackDetail).HasForeignKey(d => d.UserId);
+            modelBuilder.Entity<WF_TrackDetail>().HasRequired(d => d.UserType).WithMany().HasForeignKey(d => d.UserTypeId);
+            modelBuilder.Entity<WF_TrackDetail>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_TrackDetail).HasForeignKey(d => d.TrackId);
+
+            modelBuilder.Entity<WF_TrackGeneralTypes>().HasRequired(d => d.GeneralType).WithMany().HasForeignKey(d => d.GeneralTypeCode);
+            modelBuilder.Entity<WF_TrackGeneralTypes>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_TrackGeneralTypes).HasForeignKey(d => d.TrackId);
+
+            modelBuilder.Entity<WF_TrackLevels>().HasRequired(d => d.Level).WithMany().HasForeignKey(d => d.LevelCode);
+            modelBuilder.Entity<WF_TrackLevels>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_TrackLevels).HasForeignKey(d => d.TrackId);
+
+            modelBuilder.Entity<WF_TrackMaxDays>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_TrackMaxDays).HasForeignKey(d => d.TrackId);
+
+            modelBuilder.Entity<WF_TrackMaxDaysDetail>().HasRequired(d => d.WF_TrackMaxDays).WithMany(p => p.WF_TrackMaxDaysDetail).HasForeignKey(d => d.TrackMaxDaysId);
+
+            modelBuilder.Entity<WF_TrackNationalities>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_TrackNationalities).HasForeignKey(d => d.TrackId);
+
+            modelBuilder.Entity<WF_TransferRequest>().HasOptional(d => d.NewDepartment).WithMany(p => p.WF_TransferRequest).HasForeignKey(d => d.NewDepartmentCode);
+            modelBuilder.Entity<WF_TransferRequest>().HasOptional(d => d.OldDepartment).WithMany(p => p.WF_TransferRequest1).HasForeignKey(d => d.OldDepartmentCode);
+            modelBuilder.Entity<WF_TransferRequest>().HasOptional(d => d.NewDivision).WithMany(p => p.WF_TransferRequest).HasForeignKey(d => d.NewDivisionCode);
+            modelBuilder.Entity<WF_TransferRequest>().HasOptional(d => d.OldDivision).WithMany(p => p.WF_TransferRequest1).HasForeignKey(d => d.OldDivisionCode);
+            modelBuilder.Entity<WF_TransferRequest>().HasOptional(d => d.NewPosition).WithMany(p => p.WF_TransferRequest).HasForeignKey(d => d.NewPositionCode);
+            modelBuilder.Entity<WF_TransferRequest>().HasOptional(d => d.OldPosition).WithMany(p => p.WF_TransferRequest1).HasForeignKey(d => d.OldPositionCode);
+            modelBuilder.Entity<WF_TransferRequest>().HasOptional(d => d.NewSection).WithMany(p => p.WF_TransferRequest).HasForeignKey(d => d.NewSectionCode);
+            modelBuilder.Entity<WF_TransferRequest>().HasOptional(d => d.OldSection).WithMany(p => p.WF_TransferRequest1).HasForeignKey(d => d.OldSectionCode);
+            modelBuilder.Entity<WF_TransferRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_TransferRequest);
+
+            modelBuilder.Entity<WF_UserTrackNotification>().HasRequired(d => d.SecurityUser).WithMany(p => p.WF_UserTrackNotification).HasForeignKey(d => d.UserId);
+            modelBuilder.Entity<WF_UserTrackNotification>().HasRequired(d => d.WF_Track).WithMany(p => p.WF_UserTrackNotification).HasForeignKey(d => d.TrackId);
+            modelBuilder.Entity<WF_UserTrackNotification>().HasRequired(d => d.WF_RequestType).WithMany(p => p.WF_UserTrackNotification).HasForeignKey(d => d.RequestTypeId);
+
+            modelBuilder.Entity<WF_VehiclesRequest>().HasRequired(d => d.WF_Direction).WithMany(p => p.WF_VehiclesRequest).HasForeignKey(d => d.DirectionCode);
+            modelBuilder.Entity<WF_VehiclesRequest>().HasRequired(d => d.WF_MasterRequests).WithOptional(p => p.WF_VehiclesRequest);
+            modelBuilder.Entity<WF_VehiclesRequest>().HasRequired(d => d.WF_VehicleType).WithMany(p => p.WF_VehiclesRequest).HasForeignKey(d => d.VehicleTypeCode);
+
+            // The collections whose element class has no navigation back.
+            modelBuilder.Entity<Section>().HasMany(p => p.Employees).WithOptional().HasForeignKey(d => d.SectionCode);
+            modelBuilder.Entity<CostCenter>().HasMany(p => p.FingerAreaProjects).WithOptional().HasForeignKey(d => d.CostCenter);
+            modelBuilder.Entity<EmailTemplateType>().HasMany(p => p.Notifications).WithRequired().HasForeignKey(d => d.EmailTemplateTypeCode);
+            modelBuilder.Entity<SecurityUser>().HasMany(p => p.Notifications).WithRequired().HasForeignKey(d => d.SecurityUserCode);
+            modelBuilder.Entity<SecurityUser>().HasMany(p => p.NotificationUsers).WithRequired().HasForeignKey(d => d.SecurityUserCode);
         }
     }
 }

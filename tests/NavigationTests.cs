@@ -1,6 +1,9 @@
 namespace DAL.WorkFlow.Tests
 {
+    using System.Collections.Generic;
     using System.Data.Entity;
+    using System.Data.Entity.Core.Metadata.Edm;
+    using System.Data.Entity.Infrastructure;
     using System.Linq;
     using System.Text.RegularExpressions;
     using Xunit;
@@ -37,6 +40,26 @@ namespace DAL.WorkFlow.Tests
                     var table = tables[column.Groups[1].Value];
                     Assert.True(typeof(WorkFlowEntities).Assembly.GetType("DAL.WorkFlow." + table).GetProperty(column.Groups[2].Value) != null,
                         $"{table} has no property {column.Groups[2].Value}");
+                }
+            }
+        }
+
+        [Fact]
+        public void EveryTableHasTheColumnsOfItsClassAlone()
+        {
+            var mapKeys = new Dictionary<string, string[]> { ["WF_MasterRequests"] = new[] { "ParentRequest" } };
+            using (var db = new WorkFlowEntities(WorkFlowEntitiesTests.ConnectionString))
+            {
+                var sets = ((IObjectContextAdapter)db).ObjectContext.MetadataWorkspace
+                    .GetItems<EntityContainer>(DataSpace.SSpace).Single().BaseEntitySets.OfType<EntitySet>().ToList();
+                Assert.Equal(211, sets.Count);
+                foreach (var set in sets)
+                {
+                    var scalars = typeof(WorkFlowEntities).Assembly.GetType("DAL.WorkFlow." + set.Name).GetProperties()
+                        .Where(p => !p.GetGetMethod().IsVirtual).Select(p => p.Name);
+                    var expected = scalars.Concat(mapKeys.TryGetValue(set.Name, out var keys) ? keys : new string[0]).OrderBy(c => c);
+                    var columns = set.ElementType.Properties.Select(p => p.Name).OrderBy(c => c);
+                    Assert.Equal($"{set.Table}: {string.Join(", ", expected)}", $"{set.Table}: {string.Join(", ", columns)}");
                 }
             }
         }
