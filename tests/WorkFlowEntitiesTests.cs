@@ -42,13 +42,12 @@ namespace DAL.WorkFlow.Tests
         }
 
         [Fact]
-        public void EveryDbSetIsAnEntitySetQueryingItsOwnTable()
+        public void EveryDbSetIsAnEntitySetQueryingItsOwnTableByTheFirstPropertyOfItsClass()
         {
             using (var db = new WorkFlowEntities(ConnectionString))
             {
-                var workspace = ((IObjectContextAdapter)db).ObjectContext.MetadataWorkspace;
-                var tables = workspace.GetItems<EntityContainer>(DataSpace.SSpace).Single().EntitySets
-                    .ToDictionary(s => s.ElementType.Name, s => s.Table);
+                var storeSets = ((IObjectContextAdapter)db).ObjectContext.MetadataWorkspace
+                    .GetItems<EntityContainer>(DataSpace.SSpace).Single().EntitySets.ToDictionary(s => s.Name);
                 var sets = typeof(WorkFlowEntities).GetProperties()
                     .Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(DbSet<>))
                     .ToList();
@@ -57,8 +56,11 @@ namespace DAL.WorkFlow.Tests
                 foreach (var set in sets)
                 {
                     var type = set.PropertyType.GetGenericArguments()[0];
-                    var query = ((IQueryable)set.GetValue(db)).ToString();
-                    Assert.Contains($"FROM [dbo].[{tables[type.Name]}] AS", query);
+                    var table = type == typeof(EmploymentStatu) ? "EmploymentStatus" : type.Name;
+                    var key = type == typeof(Closing) ? new[] { "PYear", "period" } : new[] { type.GetProperties()[0].Name };
+                    Assert.Equal(table, storeSets[type.Name].Table);
+                    Assert.Equal(key, storeSets[type.Name].ElementType.KeyMembers.Select(k => k.Name));
+                    Assert.Contains($"FROM [dbo].[{table}] AS", ((IQueryable)set.GetValue(db)).ToString());
                 }
             }
         }
