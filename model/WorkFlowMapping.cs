@@ -4,7 +4,7 @@ namespace DAL.WorkFlow.Model
     using System.Data.Entity.ModelConfiguration.Conventions;
 
     // The model's rules: tables named as their classes, each key the first property its class declares,
-    // and the relationships that EF6's conventions cannot find alone.
+    // and every navigation mapped onto the foreign-key property its class declares (shared/MAPPING.md).
     public static class WorkFlowMapping
     {
         public static void Configure(DbModelBuilder modelBuilder)
