@@ -1,6 +1,5 @@
 namespace DAL.WorkFlow.Model
 {
-    using System;
     using System.Data.Entity;
     using System.Data.Entity.Infrastructure;
     using System.IO;
