@@ -27,6 +27,13 @@ namespace DAL.WorkFlow.Tests
                 Assert.Contains("FROM [dbo].[WF_Track]", sql);
                 Assert.Contains("WHERE 3 = [Extent1].[RequestTypeId]", sql);
             }
+
+            const string passwordWithQuote = "Data Source=localhost;User ID=hr;Password=O'Brien;Connect Timeout=1";
+            using (var db = new WorkFlowEntities(passwordWithQuote))
+            {
+                var connection = Assert.IsType<EntityConnection>(((IObjectContextAdapter)db).ObjectContext.Connection);
+                Assert.Equal(passwordWithQuote, connection.StoreConnection.ConnectionString);
+            }
         }
 
         [Fact]

@@ -1,12 +1,13 @@
 namespace DAL.WorkFlow
 {
     using System.Data.Entity;
+    using System.Data.Entity.Core.EntityClient;
     using System.Data.Entity.Infrastructure;
 
     public class WorkFlowEntities : DbContext
     {
         public WorkFlowEntities(string connectionString)
-            : base(string.Format("metadata=res://DAL.WorkFlow;provider=System.Data.SqlClient;provider connection string='{0}'", connectionString))
+            : base(new EntityConnectionStringBuilder { Metadata = "res://DAL.WorkFlow", Provider = "System.Data.SqlClient", ProviderConnectionString = connectionString }.ConnectionString)
         {
             this.Configuration.LazyLoadingEnabled = false;
             this.Configuration.AutoDetectChangesEnabled = false;
