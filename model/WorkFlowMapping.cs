@@ -1,5 +1,6 @@
 namespace DAL.WorkFlow.Model
 {
+    using System.ComponentModel.DataAnnotations.Schema;
     using System.Data.Entity;
     using System.Data.Entity.ModelConfiguration.Conventions;
 
@@ -12,6 +13,7 @@ namespace DAL.WorkFlow.Model
             modelBuilder.Conventions.Remove<PluralizingTableNameConvention>();
             modelBuilder.Types().Configure(t => t.HasKey(t.ClrType.GetProperties()[0]));
             modelBuilder.Entity<Closing>().HasKey(c => new { c.PYear, c.period });
+            modelBuilder.Entity<AirTicketDue>().HasKey(d => d.EmployeeCode).Property(d => d.EmployeeCode).HasDatabaseGeneratedOption(DatabaseGeneratedOption.None);
             modelBuilder.Entity<EmploymentStatu>().ToTable("EmploymentStatus");
 
             // The vacation, permission, overtime, air ticket, fingerprint, day-off change and compensation requests.

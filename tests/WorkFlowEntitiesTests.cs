@@ -69,6 +69,8 @@ namespace DAL.WorkFlow.Tests
                     Assert.Equal(key, storeSets[type.Name].ElementType.KeyMembers.Select(k => k.Name));
                     Assert.Contains($"FROM [dbo].[{table}] AS", ((IQueryable)set.GetValue(db)).ToString());
                 }
+                // AirTicketDue's key is the code of its employee: the database does not generate it.
+                Assert.False(((EdmProperty)storeSets["AirTicketDue"].ElementType.KeyMembers.Single()).IsStoreGeneratedIdentity);
             }
         }
     }
