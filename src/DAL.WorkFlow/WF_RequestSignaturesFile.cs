@@ -1,5 +1,3 @@
-using DAL.WorkFlow;
-
 namespace DAL.WorkFlow
 {
     public class WF_RequestSignaturesFile

@@ -1,6 +1,3 @@
-using DAL.WorkFlow;
-
-
 namespace DAL.WorkFlow
 {
     public class WF_RequestsFile
